@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace AppFrm.ScheduledTask
+{
+    public interface IScheduledTaskProvider
+    {        
+        List<ScheduledTask> ScheduledTasks { get; }
+    }    
+}

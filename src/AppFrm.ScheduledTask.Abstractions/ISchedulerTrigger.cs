@@ -1,0 +1,7 @@
+namespace AppFrm.ScheduledTask
+{
+    public interface ISchedulerTrigger
+    {
+        SchedulerTriggerType TriggerType { get; }
+    }
+}
